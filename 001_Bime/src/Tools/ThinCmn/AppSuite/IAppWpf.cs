@@ -1,0 +1,6 @@
+namespace Tools.Cmn.AppSuite
+{
+    public interface IAppWpf
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Tools.Cmn.AppSuite
+{
+    public interface ILoaderAppSuiteManager
+    {
+        IWpfApplication MainWpfAppSuite { get; set; }
+
+        void Start();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Tools.Cmn.AppSuite
+{
+    public interface IWpfApplication
+    {
+        void LoadMainApp(string binPath);
+
+        IAppWpf GetAppWpf(string binPath);
+    }
+}
