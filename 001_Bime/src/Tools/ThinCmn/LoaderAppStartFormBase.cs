@@ -8,10 +8,13 @@ namespace Tools.Cmn
     /// </summary>
     public abstract class LoaderAppStartFormBase : Window
     {
+        private readonly string _localPath;
+        private readonly bool _isRunningFromSharedPath;
+
         protected LoaderAppStartFormBase(string localPath, bool isRunningFromSharedPath)
         {
-            LocalPath = localPath;
-            IsRunningFromSharedPath = isRunningFromSharedPath;
+            _localPath = localPath;
+            _isRunningFromSharedPath = isRunningFromSharedPath;
             Loaded += (sender, e) =>
             {
                 SetCorpTitleCallback(AppThinCmn.CorpName);
@@ -19,10 +22,6 @@ namespace Tools.Cmn
                 Close();
             };
         }
-
-        public string LocalPath { get; }
-
-        public bool IsRunningFromSharedPath { get; }
 
         public abstract void SetCorpTitleCallback(string corpTitle);
 
@@ -35,7 +34,7 @@ namespace Tools.Cmn
         {
             new LoaderAppDownloader(LoaderAppConfigManager.Instance.ServerUrl,
                     LoaderAppManager.Instance.SSLPublicKeyList, ThinLoginWindow.Credentials)
-                .DownloadFiles(LocalPath, IsRunningFromSharedPath, out newAppBinPath, out fatalError);
+                .DownloadFiles(_localPath, _isRunningFromSharedPath, out newAppBinPath, out fatalError);
         }
     }
 }
