@@ -115,12 +115,12 @@ namespace ZenleVia
 
                 // Add the FileSystemAccessRule to the security settings. 
                 dSecurity.AddAccessRule(new FileSystemAccessRule("USERS",
-                                                                 FileSystemRights.FullControl,
+                                                                 FileSystemRights.Modify,
                                                                  InheritanceFlags.ContainerInherit,
                                                                  PropagationFlags.None,
                                                                  AccessControlType.Allow));
                 dSecurity.AddAccessRule(new FileSystemAccessRule("USERS",
-                                                                  FileSystemRights.FullControl,
+                                                                  FileSystemRights.Modify,
                                                                   InheritanceFlags.ObjectInherit,
                                                                   PropagationFlags.None,
                                                                   AccessControlType.Allow));
