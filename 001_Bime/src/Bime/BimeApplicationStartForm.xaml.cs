@@ -37,11 +37,17 @@ namespace Bime
                 return;
 
             string newAppBinPath = null;
+            var fatalError = false;
 
             if (!string.IsNullOrEmpty(LoaderAppConfigManager.Instance.ServerUrl))
-                DownloadFiles(out newAppBinPath, out var fatalError);
-            // With no server set, or a download that gives no path, the launcher's own folder is
-            // used.
+                DownloadFiles(out newAppBinPath, out fatalError);
+            if (fatalError)
+            {
+                SystemMessageBoxTools.ShowInfo("The program's files could not be downloaded from the update server.");
+                return;
+            }
+            // With no server set, or a download that gives no path and no fatal error, the
+            // launcher's own folder is used.
             newAppBinPath = newAppBinPath ?? CurrentDomain.BaseDirectory;
             (Application.Current as IWpfApplication)?.LoadMainApp(newAppBinPath);
         }
