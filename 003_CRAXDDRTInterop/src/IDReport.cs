@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace CRAXDDRT.Interop
 {
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)400)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FOleAutomation)]
     [Guid("2B78E400-E7D0-49BF-8F16-CFD6324DB307")]
     [ComImport(), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDReport

@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace CRAXDDRT.Interop
 {
 	/// <summary>
-	/// COM coclass wrapper; ClassInterface 0 (None) means no class interface is generated, so
+	/// COM coclass wrapper; ClassInterfaceType.None means no class interface is generated, so
 	/// callers should reach members through ICROleObject or OleObject.
 	/// </summary>
-	[ComImport, ClassInterface((short)0), Guid("73fb83d0-810c-45a2-bc29-8890f7d5728d")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("73fb83d0-810c-45a2-bc29-8890f7d5728d")]
 	public class OleObjectClass : ICROleObject, OleObject
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

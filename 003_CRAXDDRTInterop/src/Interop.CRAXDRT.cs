@@ -8,7 +8,7 @@ namespace CRAXDDRT.Interop
 	/// COM coclass for one rendered page; members are extern and dispatched to the runtime by the
 	/// interop layer, so signatures and DispIds must match the type library exactly.
 	/// </summary>
-	[ComImport, ClassInterface((short)0), Guid("72422346-f351-4940-924b-26b5f9ea4651")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("72422346-f351-4940-924b-26b5f9ea4651")]
 	public class PageClass : IPage, Page
 	{
 		/// <summary>
@@ -34,7 +34,7 @@ namespace CRAXDDRT.Interop
 	/// Generator that produces pages and drill-down views; drill methods return a new PageGenerator
 	/// rather than changing this one.
 	/// </summary>
-	[ComImport, Guid("967c0871-b965-4452-bea3-76db8459a883"), ClassInterface((short)0)]
+	[ComImport, Guid("967c0871-b965-4452-bea3-76db8459a883"), ClassInterface(ClassInterfaceType.None)]
 	public class PageGeneratorClass : IPageGenerator, PageGenerator
 	{
 		/// <summary>
@@ -55,10 +55,10 @@ namespace CRAXDDRT.Interop
 		public virtual extern PageGenerator DrillOnGraph([In] int PageNumber, [In] int xOffset, [In] int yOffset);
 
 		/// <summary>
-		/// TypeLibFunc 64 marks this member as hidden in the type library; FindText below covers
+		/// This member is hidden in the type library; FindText below covers
 		/// the same search and also reports whether text was found.
 		/// </summary>
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(253)]
 		public virtual extern void SearchForText([In][MarshalAs(UnmanagedType.BStr)] string Text, [In] CRSearchDirection direction, out int pPageNumber);
@@ -115,7 +115,7 @@ namespace CRAXDDRT.Interop
 		public virtual extern bool FindText([In][MarshalAs(UnmanagedType.BStr)] string Text, [In] CRSearchDirection direction, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object pPageNumber);
 	}
 
-	[ComImport, ClassInterface((short)0), Guid("b4bb6316-4763-4529-8f08-d319132ed073")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("b4bb6316-4763-4529-8f08-d319132ed073")]
 	public class PagesClass : IPages, Pages, IEnumerable
 	{
 		/// <summary>
@@ -132,19 +132,19 @@ namespace CRAXDDRT.Interop
 	/// Parameter field definition exposing both current and default value lists; indexes are
 	/// shorts, so positions above 32767 cannot be addressed.
 	/// </summary>
-	[ComImport, ClassInterface((short)0), Guid("F6C43881-FD1C-43C4-9591-36D20E644D8A")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("F6C43881-FD1C-43C4-9591-36D20E644D8A")]
 	public class ParameterFieldDefinitionClass : IParameterFieldDefinition, ParameterFieldDefinition, IFieldDefinition, IDParameterFieldDefinition
 	{
 		/// <summary>
-		/// Hidden in the type library (TypeLibFunc 64); ValueType is Optional and, when omitted, is
+		/// Hidden in the type library; ValueType is Optional and, when omitted, is
 		/// sent as a missing VARIANT.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(303)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void SetCurrentValue([In][MarshalAs(UnmanagedType.Struct)] object CurrentValue, [In][Optional][MarshalAs(UnmanagedType.Struct)] object ValueType);
 
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(304)]
 		public virtual extern void SetDefaultValue([In][MarshalAs(UnmanagedType.Struct)] object DefaultValue, [In][Optional][MarshalAs(UnmanagedType.Struct)] object ValueType);
@@ -272,7 +272,7 @@ namespace CRAXDDRT.Interop
 		public virtual extern void deleteParameterField();
 	}
 
-	[ComImport, ClassInterface((short)0), Guid("4FFB6495-62D3-499E-83C5-713777CB3387")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("4FFB6495-62D3-499E-83C5-713777CB3387")]
 	public class ParameterFieldDefinitionsClass : IParameterFieldDefinitions, ParameterFieldDefinitions, IEnumerable
 	{
 		[DispId(-4)]
@@ -301,7 +301,7 @@ namespace CRAXDDRT.Interop
 		public virtual extern ParameterFieldDefinition GetItemByName([In][MarshalAs(UnmanagedType.BStr)] string Name, [In][Optional][MarshalAs(UnmanagedType.Struct)] object SubreportName);
 	}
 
-	[ComImport, ClassInterface((short)0), Guid("98a8730e-abde-4185-a2ed-7e1007036ebb"), TypeLibType((short)2)]
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("98a8730e-abde-4185-a2ed-7e1007036ebb"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class ParameterValueInfosClass : IParameterValueInfos, ParameterValueInfos, IEnumerable
 	{
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -323,9 +323,9 @@ namespace CRAXDDRT.Interop
 	}
 
 	[Guid("bc127b83-6fb4-4de1-9cd1-1c28fcaf3740")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class ParameterValuesClass : IParameterValues, ParameterValues, IEnumerable
 	{
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -342,7 +342,7 @@ namespace CRAXDDRT.Interop
 		public virtual extern void Delete([In] int index);
 	}
 
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	[Guid("003a0894-8bd2-4808-9f41-b8bb02850f0d")]
 	public class ReportAlertInstancesClass : IReportAlertInstances, ReportAlertInstances, IEnumerable
