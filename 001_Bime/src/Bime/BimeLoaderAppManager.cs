@@ -47,7 +47,6 @@ namespace Bime
             get
             {
                 var publicKeys = new List<string>();
-                var currentCorp = CurrentIncuranceCorp.Value;
 
                 return publicKeys;
             }

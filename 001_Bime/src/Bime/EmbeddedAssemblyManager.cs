@@ -113,8 +113,6 @@ namespace Bime
 
             if (result == null)
             {
-                var assemblyFullName = args.Name;
-
                 result = GetAssembly(sender, args);
             }
 
